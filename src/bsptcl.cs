@@ -1,0 +1,1856 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.ExceptionServices;
+
+namespace Solredex.CC.Protocols {
+  public abstract unsafe partial class BasicProtocolFamily : FamilyBase {
+    /// <summary>
+    /// Abstract base for the message wrappers. Dispose follows the standard pattern: t is true for
+    /// an explicit Dispose call and false on the finalizer path. The attribute opts this method
+    /// into handling corrupted-state exceptions raised by native code, which .NET 4.0 otherwise
+    /// keeps from managed handlers.
+    /// </summary>
+    [HandleProcessCorruptedStateExceptions]
+    protected override void Dispose( [MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]bool t) {
+      // Managed cleanup runs only when t is true, because on the finalizer path other managed
+      // objects this instance refers to may already have been finalized.
+      if (t) {
+        try {
+
+          // The finally below makes base.Dispose(true) run even if this call throws. The exception
+          // still propagates once the base has been torn down.
+          DisposeManaged();
+
+        }
+        finally {
+
+          // This layer's cleanup comes before the base teardown, so anything the base releases is
+          // still live while DisposeManaged runs.
+          base.Dispose( true );
+
+        }
+
+      }
+      else {
+        try {
+
+          // On the finalizer path only Destroy runs. The finally guarantees base.Dispose(false) is
+          // reached even if Destroy throws.
+          Destroy();
+
+        }
+        finally {
+
+          base.Dispose( false );
+
+        }
+
+      }
+
+    }
+
+    /// <summary>
+    /// Starts null. Every subclass declares its own m_Base that hides this one, so subclass
+    /// accessors read the subclass field and never this one.
+    /// </summary>
+    Solredex.CC.Protocol.BasicProtocolFamily* m_Base = null;
+
+    public BasicProtocolFamily (UInt16 version, UInt16 command, UInt32 sequence, UInt16 flag) {}
+
+    public BasicProtocolFamily () {}
+
+  }
+
+  public unsafe partial class ActiveStateReply : BasicProtocolFamily {
+    /// <summary>
+    /// Every message class repeats this Dispose. base.Dispose lands in BasicProtocolFamily.Dispose,
+    /// which runs DisposeManaged or Destroy again before reaching FamilyBase, so those steps run
+    /// once per level and must tolerate that.
+    /// </summary>
+    [HandleProcessCorruptedStateExceptions]
+    protected override void Dispose( [MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]bool t) {
+      if (t) {
+        try {
+
+          DisposeManaged();
+
+        }
+        finally {
+
+          base.Dispose( true );
+
+        }
+
+      }
+      else {
+        try {
+
+          Destroy();
+
+        }
+        finally {
+
+          base.Dispose( false );
+
+        }
+
+      }
+
+    }
+
+    /// <summary>
+    /// Typed pointer to the native ActiveStateReply. It hides BasicProtocolFamily.m_Base, and all
+    /// accessors below read this field.
+    /// </summary>
+    Solredex.CC.Protocol.ActiveStateReply* m_Base = null;
+
+    /// <summary>
+    /// The six header properties (Family, Version, Command, Sequence, Flag, End) cast m_Base to
+    /// FamilyBase*. A C# pointer cast never shifts the address, so each native message struct must
+    /// have its header at offset zero. The same accessors are repeated verbatim in all eleven
+    /// message classes, so a change to header access must be made in every one.
+    /// </summary>
+    public byte Family {
+      get {
+        return Module1.er( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.eq( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    public UInt16 Version {
+      get {
+        return Module1.ep( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.eo( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    public UInt16 Command {
+      get {
+        return Module1.en( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.em( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    public UInt32 Sequence {
+      get {
+        return Module1.el( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.ek( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    public UInt16 Flag {
+      get {
+        return Module1.ej( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.ei( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    /// <summary>
+    /// End is a single byte like Family, so values run from 0 to 255. Version, Command and Flag are
+    /// 16-bit and Sequence is 32-bit.
+    /// </summary>
+    public byte End {
+      get {
+        return Module1.eh( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.eg( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    /// <summary>
+    /// Body fields pass m_Base uncast, typed to this message's struct. Each message type uses its
+    /// own accessor pair even for same-named fields. MessageCode here and MessageCode in
+    /// FriendDataReply go through different members and must not be swapped between classes.
+    /// </summary>
+    public UInt16 MessageCode {
+      get {
+        return Module1.ef( m_Base );
+
+      }
+
+      set {
+        Module1.ee( m_Base,  value );
+
+      }
+
+    }
+
+    /// <summary>
+    /// A 32-bit unsigned identifier, so the full range 0 to 4294967295 fits with no sign.
+    /// </summary>
+    public UInt32 TargetID {
+      get {
+        return Module1.eb( m_Base );
+
+      }
+
+      set {
+        Module1.ea( m_Base,  value );
+
+      }
+
+    }
+
+    /// <summary>
+    /// Stored as one byte. A caller that casts an int in unchecked context wraps it: (byte)256
+    /// becomes 0 and (byte)300 becomes 44.
+    /// </summary>
+    public byte ActiveState {
+      get {
+        return Module1.dv( m_Base );
+
+      }
+
+      set {
+        Module1.du( m_Base,  value );
+
+      }
+
+    }
+
+  }
+
+  public unsafe partial class ActiveStateRequest : BasicProtocolFamily {
+    [HandleProcessCorruptedStateExceptions]
+    protected override void Dispose( [MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]bool t) {
+      if (t) {
+        try {
+
+          DisposeManaged();
+
+        }
+        finally {
+
+          base.Dispose( true );
+
+        }
+
+      }
+      else {
+        try {
+
+          Destroy();
+
+        }
+        finally {
+
+          base.Dispose( false );
+
+        }
+
+      }
+
+    }
+
+    /// <summary>
+    /// Typed pointer to the native ActiveStateRequest. Unlike the reply, this body carries
+    /// SessionKey ahead of TargetID and ActiveState.
+    /// </summary>
+    Solredex.CC.Protocol.ActiveStateRequest* m_Base = null;
+
+    public byte Family {
+      get {
+        return Module1.er( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.eq( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    public UInt16 Version {
+      get {
+        return Module1.ep( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.eo( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    public UInt16 Command {
+      get {
+        return Module1.en( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.em( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    public UInt32 Sequence {
+      get {
+        return Module1.el( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.ek( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    public UInt16 Flag {
+      get {
+        return Module1.ej( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.ei( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    public byte End {
+      get {
+        return Module1.eh( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.eg( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    /// <summary>
+    /// The get and set go through different members. When editing one side, keep it paired with the
+    /// member that addresses the same body field.
+    /// </summary>
+    public UInt32 SessionKey {
+      get {
+        return Module1.fe( m_Base );
+
+      }
+
+      set {
+        Module1.fd( m_Base,  value );
+
+      }
+
+    }
+
+    public UInt32 TargetID {
+      get {
+        return Module1.fa( m_Base );
+
+      }
+
+      set {
+        Module1.ez( m_Base,  value );
+
+      }
+
+    }
+
+    public byte ActiveState {
+      get {
+        return Module1.eu( m_Base );
+
+      }
+
+      set {
+        Module1.et( m_Base,  value );
+
+      }
+
+    }
+
+  }
+
+  public unsafe partial class FriendDataReply : BasicProtocolFamily {
+    [HandleProcessCorruptedStateExceptions]
+    protected override void Dispose( [MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]bool t) {
+      if (t) {
+        try {
+
+          DisposeManaged();
+
+        }
+        finally {
+
+          base.Dispose( true );
+
+        }
+
+      }
+      else {
+        try {
+
+          Destroy();
+
+        }
+        finally {
+
+          base.Dispose( false );
+
+        }
+
+      }
+
+    }
+
+    /// <summary>
+    /// Typed pointer to the native FriendDataReply. Its body is MessageCode and FriendCount only.
+    /// </summary>
+    Solredex.CC.Protocol.FriendDataReply* m_Base = null;
+
+    public byte Family {
+      get {
+        return Module1.er( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.eq( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    public UInt16 Version {
+      get {
+        return Module1.ep( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.eo( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    public UInt16 Command {
+      get {
+        return Module1.en( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.em( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    public UInt32 Sequence {
+      get {
+        return Module1.el( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.ek( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    public UInt16 Flag {
+      get {
+        return Module1.ej( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.ei( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    public byte End {
+      get {
+        return Module1.eh( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.eg( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    public UInt16 MessageCode {
+      get {
+        return Module1.fn( m_Base );
+
+      }
+
+      set {
+        Module1.fm( m_Base,  value );
+
+      }
+
+    }
+
+    /// <summary>
+    /// The count is 16-bit, so at most 65535 entries can be announced. An unchecked (ushort)65536
+    /// wraps to 0.
+    /// </summary>
+    public UInt16 FriendCount {
+      get {
+        return Module1.fj( m_Base );
+
+      }
+
+      set {
+        Module1.fi( m_Base,  value );
+
+      }
+
+    }
+
+  }
+
+  public unsafe partial class FriendDataRequest : BasicProtocolFamily {
+    [HandleProcessCorruptedStateExceptions]
+    protected override void Dispose( [MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]bool t) {
+      if (t) {
+        try {
+
+          DisposeManaged();
+
+        }
+        finally {
+
+          base.Dispose( true );
+
+        }
+
+      }
+      else {
+        try {
+
+          Destroy();
+
+        }
+        finally {
+
+          base.Dispose( false );
+
+        }
+
+      }
+
+    }
+
+    /// <summary>
+    /// Typed pointer to the native FriendDataRequest. Compared with the reply, it adds SessionKey
+    /// between MessageCode and FriendCount.
+    /// </summary>
+    Solredex.CC.Protocol.FriendDataRequest* m_Base = null;
+
+    public byte Family {
+      get {
+        return Module1.er( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.eq( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    public UInt16 Version {
+      get {
+        return Module1.ep( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.eo( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    public UInt16 Command {
+      get {
+        return Module1.en( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.em( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    public UInt32 Sequence {
+      get {
+        return Module1.el( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.ek( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    public UInt16 Flag {
+      get {
+        return Module1.ej( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.ei( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    public byte End {
+      get {
+        return Module1.eh( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.eg( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    public UInt16 MessageCode {
+      get {
+        return Module1.fy( m_Base );
+
+      }
+
+      set {
+        Module1.fx( m_Base,  value );
+
+      }
+
+    }
+
+    public UInt32 SessionKey {
+      get {
+        return Module1.fw( m_Base );
+
+      }
+
+      set {
+        Module1.fv( m_Base,  value );
+
+      }
+
+    }
+
+    public UInt16 FriendCount {
+      get {
+        return Module1.fs( m_Base );
+
+      }
+
+      set {
+        Module1.fr( m_Base,  value );
+
+      }
+
+    }
+
+  }
+
+  public unsafe partial class GroupDataReply : BasicProtocolFamily {
+    [HandleProcessCorruptedStateExceptions]
+    protected override void Dispose( [MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]bool t) {
+      if (t) {
+        try {
+
+          DisposeManaged();
+
+        }
+        finally {
+
+          base.Dispose( true );
+
+        }
+
+      }
+      else {
+        try {
+
+          Destroy();
+
+        }
+        finally {
+
+          base.Dispose( false );
+
+        }
+
+      }
+
+    }
+
+    /// <summary>
+    /// Typed pointer to the native GroupDataReply. Its layout of fields mirrors FriendDataReply,
+    /// but it uses its own accessor pairs.
+    /// </summary>
+    Solredex.CC.Protocol.GroupDataReply* m_Base = null;
+
+    public byte Family {
+      get {
+        return Module1.er( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.eq( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    public UInt16 Version {
+      get {
+        return Module1.ep( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.eo( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    public UInt16 Command {
+      get {
+        return Module1.en( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.em( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    public UInt32 Sequence {
+      get {
+        return Module1.el( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.ek( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    public UInt16 Flag {
+      get {
+        return Module1.ej( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.ei( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    public byte End {
+      get {
+        return Module1.eh( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.eg( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    public UInt16 MessageCode {
+      get {
+        return Module1.gh( m_Base );
+
+      }
+
+      set {
+        Module1.gg( m_Base,  value );
+
+      }
+
+    }
+
+    /// <summary>
+    /// Same 16-bit limit as FriendCount: values above 65535 cannot be represented, and an unchecked
+    /// (ushort)70000 becomes 4464.
+    /// </summary>
+    public UInt16 GroupCount {
+      get {
+        return Module1.gd( m_Base );
+
+      }
+
+      set {
+        Module1.gc( m_Base,  value );
+
+      }
+
+    }
+
+  }
+
+  public unsafe partial class GroupDataRequest : BasicProtocolFamily {
+    [HandleProcessCorruptedStateExceptions]
+    protected override void Dispose( [MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]bool t) {
+      if (t) {
+        try {
+
+          DisposeManaged();
+
+        }
+        finally {
+
+          base.Dispose( true );
+
+        }
+
+      }
+      else {
+        try {
+
+          Destroy();
+
+        }
+        finally {
+
+          base.Dispose( false );
+
+        }
+
+      }
+
+    }
+
+    /// <summary>
+    /// Typed pointer to the native GroupDataRequest. Like FriendDataRequest, it carries SessionKey
+    /// between MessageCode and the count.
+    /// </summary>
+    Solredex.CC.Protocol.GroupDataRequest* m_Base = null;
+
+    public byte Family {
+      get {
+        return Module1.er( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.eq( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    public UInt16 Version {
+      get {
+        return Module1.ep( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.eo( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    public UInt16 Command {
+      get {
+        return Module1.en( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.em( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    public UInt32 Sequence {
+      get {
+        return Module1.el( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.ek( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    public UInt16 Flag {
+      get {
+        return Module1.ej( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.ei( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    public byte End {
+      get {
+        return Module1.eh( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.eg( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    public UInt16 MessageCode {
+      get {
+        return Module1.gs( m_Base );
+
+      }
+
+      set {
+        Module1.gr( m_Base,  value );
+
+      }
+
+    }
+
+    public UInt32 SessionKey {
+      get {
+        return Module1.gq( m_Base );
+
+      }
+
+      set {
+        Module1.gp( m_Base,  value );
+
+      }
+
+    }
+
+    public UInt16 GroupCount {
+      get {
+        return Module1.gm( m_Base );
+
+      }
+
+      set {
+        Module1.gl( m_Base,  value );
+
+      }
+
+    }
+
+  }
+
+  public unsafe partial class InstantMessage : BasicProtocolFamily {
+    [HandleProcessCorruptedStateExceptions]
+    protected override void Dispose( [MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]bool t) {
+      if (t) {
+        try {
+
+          DisposeManaged();
+
+        }
+        finally {
+
+          base.Dispose( true );
+
+        }
+
+      }
+      else {
+        try {
+
+          Destroy();
+
+        }
+        finally {
+
+          base.Dispose( false );
+
+        }
+
+      }
+
+    }
+
+    /// <summary>
+    /// Typed pointer to the native InstantMessage. The body carries the session, receiver, send
+    /// time, encoding and font settings.
+    /// </summary>
+    Solredex.CC.Protocol.InstantMessage* m_Base = null;
+
+    public byte Family {
+      get {
+        return Module1.er( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.eq( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    public UInt16 Version {
+      get {
+        return Module1.ep( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.eo( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    public UInt16 Command {
+      get {
+        return Module1.en( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.em( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    public UInt32 Sequence {
+      get {
+        return Module1.el( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.ek( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    public UInt16 Flag {
+      get {
+        return Module1.ej( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.ei( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    public byte End {
+      get {
+        return Module1.eh( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.eg( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    public UInt32 SessionKey {
+      get {
+        return Module1.ht( m_Base );
+
+      }
+
+      set {
+        Module1.hs( m_Base,  value );
+
+      }
+
+    }
+
+    public UInt32 ReceiveID {
+      get {
+        return Module1.hp( m_Base );
+
+      }
+
+      set {
+        Module1.ho( m_Base,  value );
+
+      }
+
+    }
+
+    /// <summary>
+    /// Passed through as a raw signed 64-bit value. The wrapper does no conversion, so any
+    /// translation to or from DateTime is left to the caller.
+    /// </summary>
+    public long SendDateTime {
+      get {
+        return Module1.hl( m_Base );
+
+      }
+
+      set {
+        Module1.hk( m_Base,  value );
+
+      }
+
+    }
+
+    /// <summary>
+    /// A 16-bit value passed through unchanged. The wrapper does not check it against any set of
+    /// encodings.
+    /// </summary>
+    public UInt16 MessageEncode {
+      get {
+        return Module1.hj( m_Base );
+
+      }
+
+      set {
+        Module1.hi( m_Base,  value );
+
+      }
+
+    }
+
+    /// <summary>
+    /// FontWeight and FontStyle are 16-bit, while FontSize and FontUnit are single bytes. Mixing up
+    /// the two widths truncates silently under an unchecked cast; for example, a weight of 700 cast
+    /// to byte becomes 188.
+    /// </summary>
+    public UInt16 FontWeight {
+      get {
+        return Module1.hd( m_Base );
+
+      }
+
+      set {
+        Module1.hc( m_Base,  value );
+
+      }
+
+    }
+
+    public UInt16 FontStyle {
+      get {
+        return Module1.hb( m_Base );
+
+      }
+
+      set {
+        Module1.ha( m_Base,  value );
+
+      }
+
+    }
+
+    /// <summary>
+    /// At most 255. Larger sizes cannot be carried, and (byte)256 wraps to 0.
+    /// </summary>
+    public byte FontSize {
+      get {
+        return Module1.gz( m_Base );
+
+      }
+
+      set {
+        Module1.gy( m_Base,  value );
+
+      }
+
+    }
+
+    public byte FontUnit {
+      get {
+        return Module1.gx( m_Base );
+
+      }
+
+      set {
+        Module1.gw( m_Base,  value );
+
+      }
+
+    }
+
+    /// <summary>
+    /// Passed through as one 32-bit value. The wrapper does not split it into channels, so any
+    /// packing is the caller's responsibility.
+    /// </summary>
+    public UInt32 FontColor {
+      get {
+        return Module1.gv( m_Base );
+
+      }
+
+      set {
+        Module1.gu( m_Base,  value );
+
+      }
+
+    }
+
+  }
+
+  public unsafe partial class KeepAlive : BasicProtocolFamily {
+    [HandleProcessCorruptedStateExceptions]
+    protected override void Dispose( [MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]bool t) {
+      if (t) {
+        try {
+
+          DisposeManaged();
+
+        }
+        finally {
+
+          base.Dispose( true );
+
+        }
+
+      }
+      else {
+        try {
+
+          Destroy();
+
+        }
+        finally {
+
+          base.Dispose( false );
+
+        }
+
+      }
+
+    }
+
+    /// <summary>
+    /// Typed pointer to the native KeepAlive. Its body is SessionKey alone on top of the shared
+    /// header.
+    /// </summary>
+    Solredex.CC.Protocol.KeepAlive* m_Base = null;
+
+    public byte Family {
+      get {
+        return Module1.er( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.eq( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    public UInt16 Version {
+      get {
+        return Module1.ep( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.eo( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    public UInt16 Command {
+      get {
+        return Module1.en( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.em( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    public UInt32 Sequence {
+      get {
+        return Module1.el( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.ek( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    public UInt16 Flag {
+      get {
+        return Module1.ej( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.ei( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    public byte End {
+      get {
+        return Module1.eh( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.eg( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    public UInt32 SessionKey {
+      get {
+        return Module1.hy( m_Base );
+
+      }
+
+      set {
+        Module1.hx( m_Base,  value );
+
+      }
+
+    }
+
+  }
+
+  public unsafe partial class LoginRecordReply : BasicProtocolFamily {
+    [HandleProcessCorruptedStateExceptions]
+    protected override void Dispose( [MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]bool t) {
+      if (t) {
+        try {
+
+          DisposeManaged();
+
+        }
+        finally {
+
+          base.Dispose( true );
+
+        }
+
+      }
+      else {
+        try {
+
+          Destroy();
+
+        }
+        finally {
+
+          base.Dispose( false );
+
+        }
+
+      }
+
+    }
+
+    /// <summary>
+    /// Typed pointer to the native LoginRecordReply. Its body is MessageCode only.
+    /// </summary>
+    Solredex.CC.Protocol.LoginRecordReply* m_Base = null;
+
+    public byte Family {
+      get {
+        return Module1.er( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.eq( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    public UInt16 Version {
+      get {
+        return Module1.ep( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.eo( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    public UInt16 Command {
+      get {
+        return Module1.en( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.em( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    public UInt32 Sequence {
+      get {
+        return Module1.el( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.ek( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    public UInt16 Flag {
+      get {
+        return Module1.ej( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.ei( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    public byte End {
+      get {
+        return Module1.eh( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.eg( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    public UInt16 MessageCode {
+      get {
+        return Module1.id( m_Base );
+
+      }
+
+      set {
+        Module1.ic( m_Base,  value );
+
+      }
+
+    }
+
+  }
+
+  public unsafe partial class LoginRecordRequest : BasicProtocolFamily {
+    [HandleProcessCorruptedStateExceptions]
+    protected override void Dispose( [MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]bool t) {
+      if (t) {
+        try {
+
+          DisposeManaged();
+
+        }
+        finally {
+
+          base.Dispose( true );
+
+        }
+
+      }
+      else {
+        try {
+
+          Destroy();
+
+        }
+        finally {
+
+          base.Dispose( false );
+
+        }
+
+      }
+
+    }
+
+    /// <summary>
+    /// Typed pointer to the native LoginRecordRequest. Its body carries SessionKey and the screen
+    /// size in pixels.
+    /// </summary>
+    Solredex.CC.Protocol.LoginRecordRequest* m_Base = null;
+
+    public byte Family {
+      get {
+        return Module1.er( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.eq( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    public UInt16 Version {
+      get {
+        return Module1.ep( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.eo( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    public UInt16 Command {
+      get {
+        return Module1.en( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.em( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    public UInt32 Sequence {
+      get {
+        return Module1.el( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.ek( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    public UInt16 Flag {
+      get {
+        return Module1.ej( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.ei( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    public byte End {
+      get {
+        return Module1.eh( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.eg( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    public UInt32 SessionKey {
+      get {
+        return Module1.ix( m_Base );
+
+      }
+
+      set {
+        Module1.iw( m_Base,  value );
+
+      }
+
+    }
+
+    /// <summary>
+    /// Width and height are 16-bit, so each axis runs from 0 to 65535. A width of 1920 fits, and an
+    /// unchecked (ushort)70000 becomes 4464.
+    /// </summary>
+    public UInt16 ScreenWidthPixel {
+      get {
+        return Module1.ij( m_Base );
+
+      }
+
+      set {
+        Module1.ii( m_Base,  value );
+
+      }
+
+    }
+
+    public UInt16 ScreenHeightPixel {
+      get {
+        return Module1.ih( m_Base );
+
+      }
+
+      set {
+        Module1.ig( m_Base,  value );
+
+      }
+
+    }
+
+  }
+
+  public unsafe partial class LoginReply : BasicProtocolFamily {
+    [HandleProcessCorruptedStateExceptions]
+    protected override void Dispose( [MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]bool t) {
+      if (t) {
+        try {
+
+          DisposeManaged();
+
+        }
+        finally {
+
+          base.Dispose( true );
+
+        }
+
+      }
+      else {
+        try {
+
+          Destroy();
+
+        }
+        finally {
+
+          base.Dispose( false );
+
+        }
+
+      }
+
+    }
+
+    /// <summary>
+    /// Typed pointer to the native LoginReply. Its body carries MessageCode, SessionKey and
+    /// ActiveState.
+    /// </summary>
+    Solredex.CC.Protocol.LoginReply* m_Base = null;
+
+    public byte Family {
+      get {
+        return Module1.er( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.eq( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    public UInt16 Version {
+      get {
+        return Module1.ep( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.eo( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    public UInt16 Command {
+      get {
+        return Module1.en( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.em( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    public UInt32 Sequence {
+      get {
+        return Module1.el( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.ek( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    public UInt16 Flag {
+      get {
+        return Module1.ej( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.ei( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    public byte End {
+      get {
+        return Module1.eh( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+
+      }
+
+      set {
+        Module1.eg( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+
+      }
+
+    }
+
+    public UInt16 MessageCode {
+      get {
+        return Module1.jg( m_Base );
+
+      }
+
+      set {
+        Module1.jf( m_Base,  value );
+
+      }
+
+    }
+
+    public UInt32 SessionKey {
+      get {
+        return Module1.je( m_Base );
+
+      }
+
+      set {
+        Module1.jd( m_Base,  value );
+
+      }
+
+    }
+
+    /// <summary>
+    /// A byte, as in the ActiveState messages, but read and written through LoginReply's own
+    /// accessor pair rather than theirs.
+    /// </summary>
+    public byte ActiveState {
+      get {
+        return Module1.ja( m_Base );
+
+      }
+
+      set {
+        Module1.iz( m_Base,  value );
+
+      }
+
+    }
+
+  }
+
+}
