@@ -1,30 +1,34 @@
 using System;
 namespace Solredex.CC.Protocols {
-    public partial class LoginRequest : Common.Protocol.BasicProtocolFamily {
+    public partial class LoginRequest : BasicProtocolFamily {
         /// <summary>
         /// Points to the native message this wrapper reads and writes; every accessor dereferences
         /// it, so it must stay valid until the wrapper is disposed.
         /// </summary>
         private unsafe Solredex.CC.Protocol.LoginRequest* m_Base;
 
+        public unsafe LoginRequest() {
+            m_Base = Create<Solredex.CC.Protocol.LoginRequest>();
+        }
+
         /// <summary>
         /// Runs the release for the current path before the base class, and the finally still lets
         /// the base dispose even when that release throws.
         /// </summary>
         protected override void Dispose(bool disposing) {
-            // On the explicit path the release is ReleaseOnDispose; the finalizer path takes the
+            // On the explicit path the release is DisposeManaged; the finalizer path takes the
             // other branch.
             if (disposing) {
                 try {
-                    ReleaseOnDispose();
+                    DisposeManaged();
                 } finally {
                     base.Dispose(true);
                 }
             } else {
                 try {
-                    // The finalizer path uses its own release routine, ReleaseOnFinalize, and
+                    // The finalizer path uses its own release routine, Destroy, and
                     // still hands false to the base class.
-                    ReleaseOnFinalize();
+                    Destroy();
                 } finally {
                     base.Dispose(false);
                 }
@@ -95,12 +99,16 @@ namespace Solredex.CC.Protocols {
         }
     };
 
-    public partial class LoginTokenReply : Common.Protocol.BasicProtocolFamily {
+    public partial class LoginTokenReply : BasicProtocolFamily {
         /// <summary>
         /// Points to the native login token reply; the same lifetime rule as the login request
         /// applies, and every accessor dereferences it.
         /// </summary>
         private unsafe Solredex.CC.Protocol.LoginTokenReply* m_Base;
+
+        public unsafe LoginTokenReply() {
+            m_Base = Create<Solredex.CC.Protocol.LoginTokenReply>();
+        }
 
         /// <summary>
         /// This is the same dispose order as the login request: the matching release runs first and
@@ -109,13 +117,13 @@ namespace Solredex.CC.Protocols {
         protected override void Dispose(bool disposing) {
             if (disposing) {
                 try {
-                    ReleaseOnDispose();
+                    DisposeManaged();
                 } finally {
                     base.Dispose(true);
                 }
             } else {
                 try {
-                    ReleaseOnFinalize();
+                    Destroy();
                 } finally {
                     base.Dispose(false);
                 }
@@ -186,12 +194,16 @@ namespace Solredex.CC.Protocols {
         }
     };
 
-    public partial class LoginTokenRequest : Common.Protocol.BasicProtocolFamily {
+    public partial class LoginTokenRequest : BasicProtocolFamily {
         /// <summary>
         /// Points to the native login token request; it has only the shared header and no field of
         /// its own.
         /// </summary>
         private unsafe Solredex.CC.Protocol.LoginTokenRequest* m_Base;
+
+        public unsafe LoginTokenRequest() {
+            m_Base = Create<Solredex.CC.Protocol.LoginTokenRequest>();
+        }
 
         /// <summary>
         /// The dispose order is the same as in the other wrappers, with the release before the base
@@ -200,13 +212,13 @@ namespace Solredex.CC.Protocols {
         protected override void Dispose(bool disposing) {
             if (disposing) {
                 try {
-                    ReleaseOnDispose();
+                    DisposeManaged();
                 } finally {
                     base.Dispose(true);
                 }
             } else {
                 try {
-                    ReleaseOnFinalize();
+                    Destroy();
                 } finally {
                     base.Dispose(false);
                 }
@@ -263,12 +275,16 @@ namespace Solredex.CC.Protocols {
         }
     };
 
-    public partial class LogoutRequest : Common.Protocol.BasicProtocolFamily {
+    public partial class LogoutRequest : BasicProtocolFamily {
         /// <summary>
         /// Points to the native logout request; every accessor dereferences it, so it must not be
         /// used after disposal.
         /// </summary>
         private unsafe Solredex.CC.Protocol.LogoutRequest* m_Base;
+
+        public unsafe LogoutRequest() {
+            m_Base = Create<Solredex.CC.Protocol.LogoutRequest>();
+        }
 
         /// <summary>
         /// The dispose order is the same as in the other wrappers, with the release before the base
@@ -277,13 +293,13 @@ namespace Solredex.CC.Protocols {
         protected override void Dispose(bool disposing) {
             if (disposing) {
                 try {
-                    ReleaseOnDispose();
+                    DisposeManaged();
                 } finally {
                     base.Dispose(true);
                 }
             } else {
                 try {
-                    ReleaseOnFinalize();
+                    Destroy();
                 } finally {
                     base.Dispose(false);
                 }

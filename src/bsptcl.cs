@@ -104,6 +104,10 @@ namespace Solredex.CC.Protocols {
     /// </summary>
     Solredex.CC.Protocol.ActiveStateReply* m_Base = null;
 
+    public ActiveStateReply () {
+      m_Base = Create<Solredex.CC.Protocol.ActiveStateReply>();
+    }
+
     /// <summary>
     /// The six header properties (Family, Version, Command, Sequence, Flag, End) cast m_Base to
     /// FamilyBase*. A C# pointer cast never shifts the address, so each native message struct must
@@ -283,6 +287,10 @@ namespace Solredex.CC.Protocols {
     /// </summary>
     Solredex.CC.Protocol.ActiveStateRequest* m_Base = null;
 
+    public ActiveStateRequest () {
+      m_Base = Create<Solredex.CC.Protocol.ActiveStateRequest>();
+    }
+
     public byte Family {
       get {
         return Module1.er( (Solredex.CC.Protocol.FamilyBase*)m_Base );
@@ -443,6 +451,10 @@ namespace Solredex.CC.Protocols {
     /// </summary>
     Solredex.CC.Protocol.FriendDataReply* m_Base = null;
 
+    public FriendDataReply () {
+      m_Base = Create<Solredex.CC.Protocol.FriendDataReply>();
+    }
+
     public byte Family {
       get {
         return Module1.er( (Solredex.CC.Protocol.FamilyBase*)m_Base );
@@ -590,6 +602,10 @@ namespace Solredex.CC.Protocols {
     /// between MessageCode and FriendCount.
     /// </summary>
     Solredex.CC.Protocol.FriendDataRequest* m_Base = null;
+
+    public FriendDataRequest () {
+      m_Base = Create<Solredex.CC.Protocol.FriendDataRequest>();
+    }
 
     public byte Family {
       get {
@@ -748,6 +764,10 @@ namespace Solredex.CC.Protocols {
     /// </summary>
     Solredex.CC.Protocol.GroupDataReply* m_Base = null;
 
+    public GroupDataReply () {
+      m_Base = Create<Solredex.CC.Protocol.GroupDataReply>();
+    }
+
     public byte Family {
       get {
         return Module1.er( (Solredex.CC.Protocol.FamilyBase*)m_Base );
@@ -895,6 +915,10 @@ namespace Solredex.CC.Protocols {
     /// between MessageCode and the count.
     /// </summary>
     Solredex.CC.Protocol.GroupDataRequest* m_Base = null;
+
+    public GroupDataRequest () {
+      m_Base = Create<Solredex.CC.Protocol.GroupDataRequest>();
+    }
 
     public byte Family {
       get {
@@ -1052,6 +1076,10 @@ namespace Solredex.CC.Protocols {
     /// time, encoding and font settings.
     /// </summary>
     Solredex.CC.Protocol.InstantMessage* m_Base = null;
+
+    public InstantMessage () {
+      m_Base = Create<Solredex.CC.Protocol.InstantMessage>();
+    }
 
     public byte Family {
       get {
@@ -1308,6 +1336,10 @@ namespace Solredex.CC.Protocols {
     /// </summary>
     Solredex.CC.Protocol.KeepAlive* m_Base = null;
 
+    public KeepAlive () {
+      m_Base = Create<Solredex.CC.Protocol.KeepAlive>();
+    }
+
     public byte Family {
       get {
         return Module1.er( (Solredex.CC.Protocol.FamilyBase*)m_Base );
@@ -1437,6 +1469,10 @@ namespace Solredex.CC.Protocols {
     /// Typed pointer to the native LoginRecordReply. Its body is MessageCode only.
     /// </summary>
     Solredex.CC.Protocol.LoginRecordReply* m_Base = null;
+
+    public LoginRecordReply () {
+      m_Base = Create<Solredex.CC.Protocol.LoginRecordReply>();
+    }
 
     public byte Family {
       get {
@@ -1568,6 +1604,10 @@ namespace Solredex.CC.Protocols {
     /// size in pixels.
     /// </summary>
     Solredex.CC.Protocol.LoginRecordRequest* m_Base = null;
+
+    public LoginRecordRequest () {
+      m_Base = Create<Solredex.CC.Protocol.LoginRecordRequest>();
+    }
 
     public byte Family {
       get {
@@ -1729,6 +1769,10 @@ namespace Solredex.CC.Protocols {
     /// ActiveState.
     /// </summary>
     Solredex.CC.Protocol.LoginReply* m_Base = null;
+
+    public LoginReply () {
+      m_Base = Create<Solredex.CC.Protocol.LoginReply>();
+    }
 
     public byte Family {
       get {
