@@ -1,5 +1,4 @@
 using System;
-using Solredex.CC.Protocols;
 using Xunit;
 
 namespace Solredex.CC.Protocols.Tests {
