@@ -116,12 +116,12 @@ namespace Solredex.CC.Protocols {
     /// </summary>
     public byte Family {
       get {
-        return Module1.er( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetFamily( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.eq( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetFamily( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -129,12 +129,12 @@ namespace Solredex.CC.Protocols {
 
     public UInt16 Version {
       get {
-        return Module1.ep( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetVersion( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.eo( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetVersion( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -142,12 +142,12 @@ namespace Solredex.CC.Protocols {
 
     public UInt16 Command {
       get {
-        return Module1.en( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetCommand( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.em( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetCommand( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -155,12 +155,12 @@ namespace Solredex.CC.Protocols {
 
     public UInt32 Sequence {
       get {
-        return Module1.el( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetSequence( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.ek( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetSequence( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -168,12 +168,12 @@ namespace Solredex.CC.Protocols {
 
     public UInt16 Flag {
       get {
-        return Module1.ej( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetFlag( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.ei( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetFlag( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -185,12 +185,12 @@ namespace Solredex.CC.Protocols {
     /// </summary>
     public byte End {
       get {
-        return Module1.eh( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetEnd( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.eg( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetEnd( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -198,17 +198,17 @@ namespace Solredex.CC.Protocols {
 
     /// <summary>
     /// Body fields pass m_Base uncast, typed to this message's struct. Each message type uses its
-    /// own accessor pair even for same-named fields. MessageCode here and MessageCode in
-    /// FriendDataReply go through different members and must not be swapped between classes.
+    /// own accessor pair even for same-named fields: MessageCode here and MessageCode in
+    /// FriendDataReply are different overloads, picked by the struct type of m_Base.
     /// </summary>
     public UInt16 MessageCode {
       get {
-        return Module1.ef( m_Base );
+        return NativeProtocol.GetMessageCode( m_Base );
 
       }
 
       set {
-        Module1.ee( m_Base,  value );
+        NativeProtocol.SetMessageCode( m_Base,  value );
 
       }
 
@@ -219,12 +219,12 @@ namespace Solredex.CC.Protocols {
     /// </summary>
     public UInt32 TargetID {
       get {
-        return Module1.eb( m_Base );
+        return NativeProtocol.GetTargetID( m_Base );
 
       }
 
       set {
-        Module1.ea( m_Base,  value );
+        NativeProtocol.SetTargetID( m_Base,  value );
 
       }
 
@@ -236,12 +236,12 @@ namespace Solredex.CC.Protocols {
     /// </summary>
     public byte ActiveState {
       get {
-        return Module1.dv( m_Base );
+        return NativeProtocol.GetActiveState( m_Base );
 
       }
 
       set {
-        Module1.du( m_Base,  value );
+        NativeProtocol.SetActiveState( m_Base,  value );
 
       }
 
@@ -293,12 +293,12 @@ namespace Solredex.CC.Protocols {
 
     public byte Family {
       get {
-        return Module1.er( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetFamily( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.eq( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetFamily( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -306,12 +306,12 @@ namespace Solredex.CC.Protocols {
 
     public UInt16 Version {
       get {
-        return Module1.ep( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetVersion( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.eo( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetVersion( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -319,12 +319,12 @@ namespace Solredex.CC.Protocols {
 
     public UInt16 Command {
       get {
-        return Module1.en( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetCommand( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.em( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetCommand( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -332,12 +332,12 @@ namespace Solredex.CC.Protocols {
 
     public UInt32 Sequence {
       get {
-        return Module1.el( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetSequence( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.ek( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetSequence( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -345,12 +345,12 @@ namespace Solredex.CC.Protocols {
 
     public UInt16 Flag {
       get {
-        return Module1.ej( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetFlag( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.ei( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetFlag( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -358,12 +358,12 @@ namespace Solredex.CC.Protocols {
 
     public byte End {
       get {
-        return Module1.eh( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetEnd( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.eg( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetEnd( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -375,12 +375,12 @@ namespace Solredex.CC.Protocols {
     /// </summary>
     public UInt32 SessionKey {
       get {
-        return Module1.fe( m_Base );
+        return NativeProtocol.GetSessionKey( m_Base );
 
       }
 
       set {
-        Module1.fd( m_Base,  value );
+        NativeProtocol.SetSessionKey( m_Base,  value );
 
       }
 
@@ -388,12 +388,12 @@ namespace Solredex.CC.Protocols {
 
     public UInt32 TargetID {
       get {
-        return Module1.fa( m_Base );
+        return NativeProtocol.GetTargetID( m_Base );
 
       }
 
       set {
-        Module1.ez( m_Base,  value );
+        NativeProtocol.SetTargetID( m_Base,  value );
 
       }
 
@@ -401,12 +401,12 @@ namespace Solredex.CC.Protocols {
 
     public byte ActiveState {
       get {
-        return Module1.eu( m_Base );
+        return NativeProtocol.GetActiveState( m_Base );
 
       }
 
       set {
-        Module1.et( m_Base,  value );
+        NativeProtocol.SetActiveState( m_Base,  value );
 
       }
 
@@ -457,12 +457,12 @@ namespace Solredex.CC.Protocols {
 
     public byte Family {
       get {
-        return Module1.er( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetFamily( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.eq( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetFamily( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -470,12 +470,12 @@ namespace Solredex.CC.Protocols {
 
     public UInt16 Version {
       get {
-        return Module1.ep( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetVersion( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.eo( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetVersion( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -483,12 +483,12 @@ namespace Solredex.CC.Protocols {
 
     public UInt16 Command {
       get {
-        return Module1.en( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetCommand( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.em( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetCommand( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -496,12 +496,12 @@ namespace Solredex.CC.Protocols {
 
     public UInt32 Sequence {
       get {
-        return Module1.el( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetSequence( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.ek( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetSequence( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -509,12 +509,12 @@ namespace Solredex.CC.Protocols {
 
     public UInt16 Flag {
       get {
-        return Module1.ej( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetFlag( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.ei( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetFlag( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -522,12 +522,12 @@ namespace Solredex.CC.Protocols {
 
     public byte End {
       get {
-        return Module1.eh( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetEnd( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.eg( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetEnd( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -535,12 +535,12 @@ namespace Solredex.CC.Protocols {
 
     public UInt16 MessageCode {
       get {
-        return Module1.fn( m_Base );
+        return NativeProtocol.GetMessageCode( m_Base );
 
       }
 
       set {
-        Module1.fm( m_Base,  value );
+        NativeProtocol.SetMessageCode( m_Base,  value );
 
       }
 
@@ -552,12 +552,12 @@ namespace Solredex.CC.Protocols {
     /// </summary>
     public UInt16 FriendCount {
       get {
-        return Module1.fj( m_Base );
+        return NativeProtocol.GetFriendCount( m_Base );
 
       }
 
       set {
-        Module1.fi( m_Base,  value );
+        NativeProtocol.SetFriendCount( m_Base,  value );
 
       }
 
@@ -609,12 +609,12 @@ namespace Solredex.CC.Protocols {
 
     public byte Family {
       get {
-        return Module1.er( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetFamily( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.eq( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetFamily( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -622,12 +622,12 @@ namespace Solredex.CC.Protocols {
 
     public UInt16 Version {
       get {
-        return Module1.ep( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetVersion( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.eo( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetVersion( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -635,12 +635,12 @@ namespace Solredex.CC.Protocols {
 
     public UInt16 Command {
       get {
-        return Module1.en( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetCommand( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.em( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetCommand( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -648,12 +648,12 @@ namespace Solredex.CC.Protocols {
 
     public UInt32 Sequence {
       get {
-        return Module1.el( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetSequence( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.ek( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetSequence( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -661,12 +661,12 @@ namespace Solredex.CC.Protocols {
 
     public UInt16 Flag {
       get {
-        return Module1.ej( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetFlag( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.ei( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetFlag( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -674,12 +674,12 @@ namespace Solredex.CC.Protocols {
 
     public byte End {
       get {
-        return Module1.eh( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetEnd( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.eg( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetEnd( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -687,12 +687,12 @@ namespace Solredex.CC.Protocols {
 
     public UInt16 MessageCode {
       get {
-        return Module1.fy( m_Base );
+        return NativeProtocol.GetMessageCode( m_Base );
 
       }
 
       set {
-        Module1.fx( m_Base,  value );
+        NativeProtocol.SetMessageCode( m_Base,  value );
 
       }
 
@@ -700,12 +700,12 @@ namespace Solredex.CC.Protocols {
 
     public UInt32 SessionKey {
       get {
-        return Module1.fw( m_Base );
+        return NativeProtocol.GetSessionKey( m_Base );
 
       }
 
       set {
-        Module1.fv( m_Base,  value );
+        NativeProtocol.SetSessionKey( m_Base,  value );
 
       }
 
@@ -713,12 +713,12 @@ namespace Solredex.CC.Protocols {
 
     public UInt16 FriendCount {
       get {
-        return Module1.fs( m_Base );
+        return NativeProtocol.GetFriendCount( m_Base );
 
       }
 
       set {
-        Module1.fr( m_Base,  value );
+        NativeProtocol.SetFriendCount( m_Base,  value );
 
       }
 
@@ -770,12 +770,12 @@ namespace Solredex.CC.Protocols {
 
     public byte Family {
       get {
-        return Module1.er( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetFamily( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.eq( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetFamily( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -783,12 +783,12 @@ namespace Solredex.CC.Protocols {
 
     public UInt16 Version {
       get {
-        return Module1.ep( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetVersion( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.eo( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetVersion( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -796,12 +796,12 @@ namespace Solredex.CC.Protocols {
 
     public UInt16 Command {
       get {
-        return Module1.en( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetCommand( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.em( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetCommand( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -809,12 +809,12 @@ namespace Solredex.CC.Protocols {
 
     public UInt32 Sequence {
       get {
-        return Module1.el( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetSequence( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.ek( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetSequence( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -822,12 +822,12 @@ namespace Solredex.CC.Protocols {
 
     public UInt16 Flag {
       get {
-        return Module1.ej( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetFlag( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.ei( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetFlag( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -835,12 +835,12 @@ namespace Solredex.CC.Protocols {
 
     public byte End {
       get {
-        return Module1.eh( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetEnd( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.eg( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetEnd( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -848,12 +848,12 @@ namespace Solredex.CC.Protocols {
 
     public UInt16 MessageCode {
       get {
-        return Module1.gh( m_Base );
+        return NativeProtocol.GetMessageCode( m_Base );
 
       }
 
       set {
-        Module1.gg( m_Base,  value );
+        NativeProtocol.SetMessageCode( m_Base,  value );
 
       }
 
@@ -865,12 +865,12 @@ namespace Solredex.CC.Protocols {
     /// </summary>
     public UInt16 GroupCount {
       get {
-        return Module1.gd( m_Base );
+        return NativeProtocol.GetGroupCount( m_Base );
 
       }
 
       set {
-        Module1.gc( m_Base,  value );
+        NativeProtocol.SetGroupCount( m_Base,  value );
 
       }
 
@@ -922,12 +922,12 @@ namespace Solredex.CC.Protocols {
 
     public byte Family {
       get {
-        return Module1.er( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetFamily( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.eq( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetFamily( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -935,12 +935,12 @@ namespace Solredex.CC.Protocols {
 
     public UInt16 Version {
       get {
-        return Module1.ep( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetVersion( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.eo( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetVersion( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -948,12 +948,12 @@ namespace Solredex.CC.Protocols {
 
     public UInt16 Command {
       get {
-        return Module1.en( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetCommand( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.em( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetCommand( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -961,12 +961,12 @@ namespace Solredex.CC.Protocols {
 
     public UInt32 Sequence {
       get {
-        return Module1.el( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetSequence( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.ek( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetSequence( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -974,12 +974,12 @@ namespace Solredex.CC.Protocols {
 
     public UInt16 Flag {
       get {
-        return Module1.ej( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetFlag( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.ei( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetFlag( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -987,12 +987,12 @@ namespace Solredex.CC.Protocols {
 
     public byte End {
       get {
-        return Module1.eh( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetEnd( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.eg( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetEnd( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -1000,12 +1000,12 @@ namespace Solredex.CC.Protocols {
 
     public UInt16 MessageCode {
       get {
-        return Module1.gs( m_Base );
+        return NativeProtocol.GetMessageCode( m_Base );
 
       }
 
       set {
-        Module1.gr( m_Base,  value );
+        NativeProtocol.SetMessageCode( m_Base,  value );
 
       }
 
@@ -1013,12 +1013,12 @@ namespace Solredex.CC.Protocols {
 
     public UInt32 SessionKey {
       get {
-        return Module1.gq( m_Base );
+        return NativeProtocol.GetSessionKey( m_Base );
 
       }
 
       set {
-        Module1.gp( m_Base,  value );
+        NativeProtocol.SetSessionKey( m_Base,  value );
 
       }
 
@@ -1026,12 +1026,12 @@ namespace Solredex.CC.Protocols {
 
     public UInt16 GroupCount {
       get {
-        return Module1.gm( m_Base );
+        return NativeProtocol.GetGroupCount( m_Base );
 
       }
 
       set {
-        Module1.gl( m_Base,  value );
+        NativeProtocol.SetGroupCount( m_Base,  value );
 
       }
 
@@ -1083,12 +1083,12 @@ namespace Solredex.CC.Protocols {
 
     public byte Family {
       get {
-        return Module1.er( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetFamily( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.eq( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetFamily( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -1096,12 +1096,12 @@ namespace Solredex.CC.Protocols {
 
     public UInt16 Version {
       get {
-        return Module1.ep( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetVersion( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.eo( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetVersion( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -1109,12 +1109,12 @@ namespace Solredex.CC.Protocols {
 
     public UInt16 Command {
       get {
-        return Module1.en( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetCommand( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.em( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetCommand( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -1122,12 +1122,12 @@ namespace Solredex.CC.Protocols {
 
     public UInt32 Sequence {
       get {
-        return Module1.el( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetSequence( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.ek( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetSequence( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -1135,12 +1135,12 @@ namespace Solredex.CC.Protocols {
 
     public UInt16 Flag {
       get {
-        return Module1.ej( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetFlag( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.ei( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetFlag( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -1148,12 +1148,12 @@ namespace Solredex.CC.Protocols {
 
     public byte End {
       get {
-        return Module1.eh( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetEnd( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.eg( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetEnd( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -1161,12 +1161,12 @@ namespace Solredex.CC.Protocols {
 
     public UInt32 SessionKey {
       get {
-        return Module1.ht( m_Base );
+        return NativeProtocol.GetSessionKey( m_Base );
 
       }
 
       set {
-        Module1.hs( m_Base,  value );
+        NativeProtocol.SetSessionKey( m_Base,  value );
 
       }
 
@@ -1174,12 +1174,12 @@ namespace Solredex.CC.Protocols {
 
     public UInt32 ReceiveID {
       get {
-        return Module1.hp( m_Base );
+        return NativeProtocol.GetReceiveID( m_Base );
 
       }
 
       set {
-        Module1.ho( m_Base,  value );
+        NativeProtocol.SetReceiveID( m_Base,  value );
 
       }
 
@@ -1191,12 +1191,12 @@ namespace Solredex.CC.Protocols {
     /// </summary>
     public long SendDateTime {
       get {
-        return Module1.hl( m_Base );
+        return NativeProtocol.GetSendDateTime( m_Base );
 
       }
 
       set {
-        Module1.hk( m_Base,  value );
+        NativeProtocol.SetSendDateTime( m_Base,  value );
 
       }
 
@@ -1208,12 +1208,12 @@ namespace Solredex.CC.Protocols {
     /// </summary>
     public UInt16 MessageEncode {
       get {
-        return Module1.hj( m_Base );
+        return NativeProtocol.GetMessageEncode( m_Base );
 
       }
 
       set {
-        Module1.hi( m_Base,  value );
+        NativeProtocol.SetMessageEncode( m_Base,  value );
 
       }
 
@@ -1226,12 +1226,12 @@ namespace Solredex.CC.Protocols {
     /// </summary>
     public UInt16 FontWeight {
       get {
-        return Module1.hd( m_Base );
+        return NativeProtocol.GetFontWeight( m_Base );
 
       }
 
       set {
-        Module1.hc( m_Base,  value );
+        NativeProtocol.SetFontWeight( m_Base,  value );
 
       }
 
@@ -1239,12 +1239,12 @@ namespace Solredex.CC.Protocols {
 
     public UInt16 FontStyle {
       get {
-        return Module1.hb( m_Base );
+        return NativeProtocol.GetFontStyle( m_Base );
 
       }
 
       set {
-        Module1.ha( m_Base,  value );
+        NativeProtocol.SetFontStyle( m_Base,  value );
 
       }
 
@@ -1255,12 +1255,12 @@ namespace Solredex.CC.Protocols {
     /// </summary>
     public byte FontSize {
       get {
-        return Module1.gz( m_Base );
+        return NativeProtocol.GetFontSize( m_Base );
 
       }
 
       set {
-        Module1.gy( m_Base,  value );
+        NativeProtocol.SetFontSize( m_Base,  value );
 
       }
 
@@ -1268,12 +1268,12 @@ namespace Solredex.CC.Protocols {
 
     public byte FontUnit {
       get {
-        return Module1.gx( m_Base );
+        return NativeProtocol.GetFontUnit( m_Base );
 
       }
 
       set {
-        Module1.gw( m_Base,  value );
+        NativeProtocol.SetFontUnit( m_Base,  value );
 
       }
 
@@ -1285,12 +1285,12 @@ namespace Solredex.CC.Protocols {
     /// </summary>
     public UInt32 FontColor {
       get {
-        return Module1.gv( m_Base );
+        return NativeProtocol.GetFontColor( m_Base );
 
       }
 
       set {
-        Module1.gu( m_Base,  value );
+        NativeProtocol.SetFontColor( m_Base,  value );
 
       }
 
@@ -1342,12 +1342,12 @@ namespace Solredex.CC.Protocols {
 
     public byte Family {
       get {
-        return Module1.er( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetFamily( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.eq( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetFamily( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -1355,12 +1355,12 @@ namespace Solredex.CC.Protocols {
 
     public UInt16 Version {
       get {
-        return Module1.ep( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetVersion( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.eo( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetVersion( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -1368,12 +1368,12 @@ namespace Solredex.CC.Protocols {
 
     public UInt16 Command {
       get {
-        return Module1.en( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetCommand( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.em( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetCommand( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -1381,12 +1381,12 @@ namespace Solredex.CC.Protocols {
 
     public UInt32 Sequence {
       get {
-        return Module1.el( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetSequence( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.ek( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetSequence( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -1394,12 +1394,12 @@ namespace Solredex.CC.Protocols {
 
     public UInt16 Flag {
       get {
-        return Module1.ej( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetFlag( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.ei( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetFlag( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -1407,12 +1407,12 @@ namespace Solredex.CC.Protocols {
 
     public byte End {
       get {
-        return Module1.eh( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetEnd( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.eg( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetEnd( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -1420,12 +1420,12 @@ namespace Solredex.CC.Protocols {
 
     public UInt32 SessionKey {
       get {
-        return Module1.hy( m_Base );
+        return NativeProtocol.GetSessionKey( m_Base );
 
       }
 
       set {
-        Module1.hx( m_Base,  value );
+        NativeProtocol.SetSessionKey( m_Base,  value );
 
       }
 
@@ -1476,12 +1476,12 @@ namespace Solredex.CC.Protocols {
 
     public byte Family {
       get {
-        return Module1.er( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetFamily( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.eq( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetFamily( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -1489,12 +1489,12 @@ namespace Solredex.CC.Protocols {
 
     public UInt16 Version {
       get {
-        return Module1.ep( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetVersion( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.eo( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetVersion( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -1502,12 +1502,12 @@ namespace Solredex.CC.Protocols {
 
     public UInt16 Command {
       get {
-        return Module1.en( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetCommand( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.em( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetCommand( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -1515,12 +1515,12 @@ namespace Solredex.CC.Protocols {
 
     public UInt32 Sequence {
       get {
-        return Module1.el( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetSequence( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.ek( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetSequence( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -1528,12 +1528,12 @@ namespace Solredex.CC.Protocols {
 
     public UInt16 Flag {
       get {
-        return Module1.ej( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetFlag( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.ei( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetFlag( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -1541,12 +1541,12 @@ namespace Solredex.CC.Protocols {
 
     public byte End {
       get {
-        return Module1.eh( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetEnd( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.eg( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetEnd( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -1554,12 +1554,12 @@ namespace Solredex.CC.Protocols {
 
     public UInt16 MessageCode {
       get {
-        return Module1.id( m_Base );
+        return NativeProtocol.GetMessageCode( m_Base );
 
       }
 
       set {
-        Module1.ic( m_Base,  value );
+        NativeProtocol.SetMessageCode( m_Base,  value );
 
       }
 
@@ -1611,12 +1611,12 @@ namespace Solredex.CC.Protocols {
 
     public byte Family {
       get {
-        return Module1.er( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetFamily( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.eq( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetFamily( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -1624,12 +1624,12 @@ namespace Solredex.CC.Protocols {
 
     public UInt16 Version {
       get {
-        return Module1.ep( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetVersion( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.eo( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetVersion( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -1637,12 +1637,12 @@ namespace Solredex.CC.Protocols {
 
     public UInt16 Command {
       get {
-        return Module1.en( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetCommand( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.em( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetCommand( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -1650,12 +1650,12 @@ namespace Solredex.CC.Protocols {
 
     public UInt32 Sequence {
       get {
-        return Module1.el( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetSequence( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.ek( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetSequence( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -1663,12 +1663,12 @@ namespace Solredex.CC.Protocols {
 
     public UInt16 Flag {
       get {
-        return Module1.ej( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetFlag( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.ei( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetFlag( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -1676,12 +1676,12 @@ namespace Solredex.CC.Protocols {
 
     public byte End {
       get {
-        return Module1.eh( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetEnd( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.eg( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetEnd( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -1689,12 +1689,12 @@ namespace Solredex.CC.Protocols {
 
     public UInt32 SessionKey {
       get {
-        return Module1.ix( m_Base );
+        return NativeProtocol.GetSessionKey( m_Base );
 
       }
 
       set {
-        Module1.iw( m_Base,  value );
+        NativeProtocol.SetSessionKey( m_Base,  value );
 
       }
 
@@ -1706,12 +1706,12 @@ namespace Solredex.CC.Protocols {
     /// </summary>
     public UInt16 ScreenWidthPixel {
       get {
-        return Module1.ij( m_Base );
+        return NativeProtocol.GetScreenWidthPixel( m_Base );
 
       }
 
       set {
-        Module1.ii( m_Base,  value );
+        NativeProtocol.SetScreenWidthPixel( m_Base,  value );
 
       }
 
@@ -1719,12 +1719,12 @@ namespace Solredex.CC.Protocols {
 
     public UInt16 ScreenHeightPixel {
       get {
-        return Module1.ih( m_Base );
+        return NativeProtocol.GetScreenHeightPixel( m_Base );
 
       }
 
       set {
-        Module1.ig( m_Base,  value );
+        NativeProtocol.SetScreenHeightPixel( m_Base,  value );
 
       }
 
@@ -1776,12 +1776,12 @@ namespace Solredex.CC.Protocols {
 
     public byte Family {
       get {
-        return Module1.er( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetFamily( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.eq( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetFamily( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -1789,12 +1789,12 @@ namespace Solredex.CC.Protocols {
 
     public UInt16 Version {
       get {
-        return Module1.ep( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetVersion( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.eo( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetVersion( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -1802,12 +1802,12 @@ namespace Solredex.CC.Protocols {
 
     public UInt16 Command {
       get {
-        return Module1.en( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetCommand( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.em( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetCommand( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -1815,12 +1815,12 @@ namespace Solredex.CC.Protocols {
 
     public UInt32 Sequence {
       get {
-        return Module1.el( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetSequence( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.ek( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetSequence( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -1828,12 +1828,12 @@ namespace Solredex.CC.Protocols {
 
     public UInt16 Flag {
       get {
-        return Module1.ej( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetFlag( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.ei( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetFlag( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -1841,12 +1841,12 @@ namespace Solredex.CC.Protocols {
 
     public byte End {
       get {
-        return Module1.eh( (Solredex.CC.Protocol.FamilyBase*)m_Base );
+        return NativeProtocol.GetEnd( (Solredex.CC.Protocol.FamilyBase*)m_Base );
 
       }
 
       set {
-        Module1.eg( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
+        NativeProtocol.SetEnd( (Solredex.CC.Protocol.FamilyBase*)m_Base,  value );
 
       }
 
@@ -1854,12 +1854,12 @@ namespace Solredex.CC.Protocols {
 
     public UInt16 MessageCode {
       get {
-        return Module1.jg( m_Base );
+        return NativeProtocol.GetMessageCode( m_Base );
 
       }
 
       set {
-        Module1.jf( m_Base,  value );
+        NativeProtocol.SetMessageCode( m_Base,  value );
 
       }
 
@@ -1867,12 +1867,12 @@ namespace Solredex.CC.Protocols {
 
     public UInt32 SessionKey {
       get {
-        return Module1.je( m_Base );
+        return NativeProtocol.GetSessionKey( m_Base );
 
       }
 
       set {
-        Module1.jd( m_Base,  value );
+        NativeProtocol.SetSessionKey( m_Base,  value );
 
       }
 
@@ -1884,12 +1884,12 @@ namespace Solredex.CC.Protocols {
     /// </summary>
     public byte ActiveState {
       get {
-        return Module1.ja( m_Base );
+        return NativeProtocol.GetActiveState( m_Base );
 
       }
 
       set {
-        Module1.iz( m_Base,  value );
+        NativeProtocol.SetActiveState( m_Base,  value );
 
       }
 
