@@ -35,7 +35,7 @@ namespace Solredex.CC.Protocols {
       }
     }
 
-    protected virtual void Dispose( bool t ) {}
+    protected virtual void Dispose( bool disposing ) {}
 
     public void Dispose() {
       Dispose( true );

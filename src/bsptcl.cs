@@ -5,16 +5,16 @@ using System.Runtime.ExceptionServices;
 namespace Solredex.CC.Protocols {
   public abstract unsafe partial class BasicProtocolFamily : FamilyBase {
     /// <summary>
-    /// Abstract base for the message wrappers. Dispose follows the standard pattern: t is true for
+    /// Abstract base for the message wrappers. Dispose follows the standard pattern: disposing is true for
     /// an explicit Dispose call and false on the finalizer path. The attribute opts this method
     /// into handling corrupted-state exceptions raised by native code, which .NET 4.0 otherwise
     /// keeps from managed handlers.
     /// </summary>
     [HandleProcessCorruptedStateExceptions]
-    protected override void Dispose( [MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]bool t) {
-      // Managed cleanup runs only when t is true, because on the finalizer path other managed
+    protected override void Dispose( [MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]bool disposing) {
+      // Managed cleanup runs only when disposing is true, because on the finalizer path other managed
       // objects this instance refers to may already have been finalized.
-      if (t) {
+      if (disposing) {
         try {
 
           // The finally below makes base.Dispose(true) run even if this call throws. The exception
@@ -68,8 +68,8 @@ namespace Solredex.CC.Protocols {
     /// once per level and must tolerate that.
     /// </summary>
     [HandleProcessCorruptedStateExceptions]
-    protected override void Dispose( [MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]bool t) {
-      if (t) {
+    protected override void Dispose( [MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]bool disposing) {
+      if (disposing) {
         try {
 
           DisposeManaged();
@@ -251,8 +251,8 @@ namespace Solredex.CC.Protocols {
 
   public unsafe partial class ActiveStateRequest : BasicProtocolFamily {
     [HandleProcessCorruptedStateExceptions]
-    protected override void Dispose( [MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]bool t) {
-      if (t) {
+    protected override void Dispose( [MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]bool disposing) {
+      if (disposing) {
         try {
 
           DisposeManaged();
@@ -416,8 +416,8 @@ namespace Solredex.CC.Protocols {
 
   public unsafe partial class FriendDataReply : BasicProtocolFamily {
     [HandleProcessCorruptedStateExceptions]
-    protected override void Dispose( [MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]bool t) {
-      if (t) {
+    protected override void Dispose( [MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]bool disposing) {
+      if (disposing) {
         try {
 
           DisposeManaged();
@@ -567,8 +567,8 @@ namespace Solredex.CC.Protocols {
 
   public unsafe partial class FriendDataRequest : BasicProtocolFamily {
     [HandleProcessCorruptedStateExceptions]
-    protected override void Dispose( [MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]bool t) {
-      if (t) {
+    protected override void Dispose( [MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]bool disposing) {
+      if (disposing) {
         try {
 
           DisposeManaged();
@@ -728,8 +728,8 @@ namespace Solredex.CC.Protocols {
 
   public unsafe partial class GroupDataReply : BasicProtocolFamily {
     [HandleProcessCorruptedStateExceptions]
-    protected override void Dispose( [MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]bool t) {
-      if (t) {
+    protected override void Dispose( [MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]bool disposing) {
+      if (disposing) {
         try {
 
           DisposeManaged();
@@ -880,8 +880,8 @@ namespace Solredex.CC.Protocols {
 
   public unsafe partial class GroupDataRequest : BasicProtocolFamily {
     [HandleProcessCorruptedStateExceptions]
-    protected override void Dispose( [MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]bool t) {
-      if (t) {
+    protected override void Dispose( [MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]bool disposing) {
+      if (disposing) {
         try {
 
           DisposeManaged();
@@ -1041,8 +1041,8 @@ namespace Solredex.CC.Protocols {
 
   public unsafe partial class InstantMessage : BasicProtocolFamily {
     [HandleProcessCorruptedStateExceptions]
-    protected override void Dispose( [MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]bool t) {
-      if (t) {
+    protected override void Dispose( [MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]bool disposing) {
+      if (disposing) {
         try {
 
           DisposeManaged();
@@ -1300,8 +1300,8 @@ namespace Solredex.CC.Protocols {
 
   public unsafe partial class KeepAlive : BasicProtocolFamily {
     [HandleProcessCorruptedStateExceptions]
-    protected override void Dispose( [MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]bool t) {
-      if (t) {
+    protected override void Dispose( [MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]bool disposing) {
+      if (disposing) {
         try {
 
           DisposeManaged();
@@ -1435,8 +1435,8 @@ namespace Solredex.CC.Protocols {
 
   public unsafe partial class LoginRecordReply : BasicProtocolFamily {
     [HandleProcessCorruptedStateExceptions]
-    protected override void Dispose( [MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]bool t) {
-      if (t) {
+    protected override void Dispose( [MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]bool disposing) {
+      if (disposing) {
         try {
 
           DisposeManaged();
@@ -1569,8 +1569,8 @@ namespace Solredex.CC.Protocols {
 
   public unsafe partial class LoginRecordRequest : BasicProtocolFamily {
     [HandleProcessCorruptedStateExceptions]
-    protected override void Dispose( [MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]bool t) {
-      if (t) {
+    protected override void Dispose( [MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]bool disposing) {
+      if (disposing) {
         try {
 
           DisposeManaged();
@@ -1734,8 +1734,8 @@ namespace Solredex.CC.Protocols {
 
   public unsafe partial class LoginReply : BasicProtocolFamily {
     [HandleProcessCorruptedStateExceptions]
-    protected override void Dispose( [MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]bool t) {
-      if (t) {
+    protected override void Dispose( [MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]bool disposing) {
+      if (disposing) {
         try {
 
           DisposeManaged();
