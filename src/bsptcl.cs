@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.InteropServices;
 using System.Runtime.ExceptionServices;
 
 namespace Solredex.CC.Protocols {
@@ -11,7 +10,7 @@ namespace Solredex.CC.Protocols {
     /// keeps from managed handlers.
     /// </summary>
     [HandleProcessCorruptedStateExceptions]
-    protected override void Dispose( [MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]bool disposing) {
+    protected override void Dispose( bool disposing ) {
       // Managed cleanup runs only when disposing is true, because on the finalizer path other managed
       // objects this instance refers to may already have been finalized.
       if (disposing) {
@@ -68,7 +67,7 @@ namespace Solredex.CC.Protocols {
     /// once per level and must tolerate that.
     /// </summary>
     [HandleProcessCorruptedStateExceptions]
-    protected override void Dispose( [MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]bool disposing) {
+    protected override void Dispose( bool disposing ) {
       if (disposing) {
         try {
 
@@ -251,7 +250,7 @@ namespace Solredex.CC.Protocols {
 
   public unsafe partial class ActiveStateRequest : BasicProtocolFamily {
     [HandleProcessCorruptedStateExceptions]
-    protected override void Dispose( [MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]bool disposing) {
+    protected override void Dispose( bool disposing ) {
       if (disposing) {
         try {
 
@@ -416,7 +415,7 @@ namespace Solredex.CC.Protocols {
 
   public unsafe partial class FriendDataReply : BasicProtocolFamily {
     [HandleProcessCorruptedStateExceptions]
-    protected override void Dispose( [MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]bool disposing) {
+    protected override void Dispose( bool disposing ) {
       if (disposing) {
         try {
 
@@ -567,7 +566,7 @@ namespace Solredex.CC.Protocols {
 
   public unsafe partial class FriendDataRequest : BasicProtocolFamily {
     [HandleProcessCorruptedStateExceptions]
-    protected override void Dispose( [MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]bool disposing) {
+    protected override void Dispose( bool disposing ) {
       if (disposing) {
         try {
 
@@ -728,7 +727,7 @@ namespace Solredex.CC.Protocols {
 
   public unsafe partial class GroupDataReply : BasicProtocolFamily {
     [HandleProcessCorruptedStateExceptions]
-    protected override void Dispose( [MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]bool disposing) {
+    protected override void Dispose( bool disposing ) {
       if (disposing) {
         try {
 
@@ -880,7 +879,7 @@ namespace Solredex.CC.Protocols {
 
   public unsafe partial class GroupDataRequest : BasicProtocolFamily {
     [HandleProcessCorruptedStateExceptions]
-    protected override void Dispose( [MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]bool disposing) {
+    protected override void Dispose( bool disposing ) {
       if (disposing) {
         try {
 
@@ -1041,7 +1040,7 @@ namespace Solredex.CC.Protocols {
 
   public unsafe partial class InstantMessage : BasicProtocolFamily {
     [HandleProcessCorruptedStateExceptions]
-    protected override void Dispose( [MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]bool disposing) {
+    protected override void Dispose( bool disposing ) {
       if (disposing) {
         try {
 
@@ -1300,7 +1299,7 @@ namespace Solredex.CC.Protocols {
 
   public unsafe partial class KeepAlive : BasicProtocolFamily {
     [HandleProcessCorruptedStateExceptions]
-    protected override void Dispose( [MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]bool disposing) {
+    protected override void Dispose( bool disposing ) {
       if (disposing) {
         try {
 
@@ -1435,7 +1434,7 @@ namespace Solredex.CC.Protocols {
 
   public unsafe partial class LoginRecordReply : BasicProtocolFamily {
     [HandleProcessCorruptedStateExceptions]
-    protected override void Dispose( [MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]bool disposing) {
+    protected override void Dispose( bool disposing ) {
       if (disposing) {
         try {
 
@@ -1569,7 +1568,7 @@ namespace Solredex.CC.Protocols {
 
   public unsafe partial class LoginRecordRequest : BasicProtocolFamily {
     [HandleProcessCorruptedStateExceptions]
-    protected override void Dispose( [MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]bool disposing) {
+    protected override void Dispose( bool disposing ) {
       if (disposing) {
         try {
 
@@ -1734,7 +1733,7 @@ namespace Solredex.CC.Protocols {
 
   public unsafe partial class LoginReply : BasicProtocolFamily {
     [HandleProcessCorruptedStateExceptions]
-    protected override void Dispose( [MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]bool disposing) {
+    protected override void Dispose( bool disposing ) {
       if (disposing) {
         try {
 
