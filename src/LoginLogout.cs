@@ -97,7 +97,7 @@ namespace Solredex.CC.Protocols {
                 global::NativeProtocol.SetActiveState(m_Base, value);
             }
         }
-    };
+    }
 
     public partial class LoginTokenReply : BasicProtocolFamily {
         /// <summary>
@@ -192,7 +192,7 @@ namespace Solredex.CC.Protocols {
                 global::NativeProtocol.SetMessageCode(m_Base, value);
             }
         }
-    };
+    }
 
     public partial class LoginTokenRequest : BasicProtocolFamily {
         /// <summary>
@@ -273,7 +273,7 @@ namespace Solredex.CC.Protocols {
                 global::NativeProtocol.SetEnd((Solredex.CC.Protocol.FamilyBase*)m_Base, value);
             }
         }
-    };
+    }
 
     public partial class LogoutRequest : BasicProtocolFamily {
         /// <summary>
@@ -366,6 +366,6 @@ namespace Solredex.CC.Protocols {
                 global::NativeProtocol.SetSessionKey(m_Base, value);
             }
         }
-    };
+    }
 
 } // end of root namespace
