@@ -9,7 +9,7 @@ namespace Solredex.CC.Protocols.Tests {
   /// </summary>
   public class WrapperTests {
     [Fact]
-    public void HeaderOfBsptclWrapper() {
+    public void LoginReplyHeader() {
       using (var m = new LoginReply()) {
         m.Family = 0xA1; m.Version = 0xB2C3; m.Command = 0xD4E5; m.Sequence = 0xF6071829;
         m.Flag = 0x3A4B; m.End = 0x5C; m.MessageCode = 0x6D7E; m.SessionKey = 0x8F90A1B2; m.ActiveState = 0xC3;
@@ -20,7 +20,7 @@ namespace Solredex.CC.Protocols.Tests {
     }
 
     [Fact]
-    public void HeaderOfLoginLogoutWrapper() {
+    public void LoginRequestHeader() {
       using (var m = new LoginRequest()) {
         m.Family = 0x11; m.Version = 0x2233; m.Command = 0x4455; m.Sequence = 0x66778899;
         m.Flag = 0xAABB; m.End = 0xCC; m.ActiveState = 0xDD;
